@@ -1278,11 +1278,8 @@ namespace Pub_Class
                  if (ClsPub.isStrNull(HItemDataSet.Tables[0].Rows[i]["HKey"]) == "Sc_MESStopWorkBill_AutoCheck")
                  { omodel.Sc_MESStopWorkBill_AutoCheck = ClsPub.isStrNull(HItemDataSet.Tables[0].Rows[i]["HValue"]); }
 
-                 // The key Sc_MESStopRestoreWorkBill_AutoCheck is written into
-                 // Sc_MESStopWorkBill_AutoCheck, the same field as the key just above. Whichever
-                 // of the two rows has the higher HItemID decides the final value of that field.
                  if (ClsPub.isStrNull(HItemDataSet.Tables[0].Rows[i]["HKey"]) == "Sc_MESStopRestoreWorkBill_AutoCheck")
-                 { omodel.Sc_MESStopWorkBill_AutoCheck = ClsPub.isStrNull(HItemDataSet.Tables[0].Rows[i]["HValue"]); }
+                 { omodel.Sc_MESStopRestoreWorkBill_AutoCheck = ClsPub.isStrNull(HItemDataSet.Tables[0].Rows[i]["HValue"]); }
 
                  if (ClsPub.isStrNull(HItemDataSet.Tables[0].Rows[i]["HKey"]) == "Sc_ICMOBillWorkQtyStatus_AutoCheck")
                  { omodel.Sc_ICMOBillWorkQtyStatus_AutoCheck = ClsPub.isStrNull(HItemDataSet.Tables[0].Rows[i]["HValue"]); }

@@ -12,8 +12,6 @@ namespace Pub_Class
     /// </summary>
     public partial class ClsXt_SystemParameter
     {
-        public List<ClsXt_SystemParameterMain> DetailColl;
-        private ClsSqlHelper oCn;
                 
 
         /// <summary>
@@ -30,6 +28,15 @@ namespace Pub_Class
                 oCn.BeginTran();
                 foreach (ClsXt_SystemParameterMain oSystemParameter in DetailColl)
                 {
+                    // 每个非空字段按字段名保存为 HKey 的 HValue，没有该行时新增
+                    foreach (System.Reflection.FieldInfo oField in typeof(ClsXt_SystemParameterMain).GetFields())
+                    {
+                        object oValue = oField.GetValue(oSystemParameter);
+                        if (oValue == null) continue;
+                        oCn.RunProcReturn("update Xt_SystemParameter set HValue=@HValue where HKey=@HKey;" +
+                            " insert into Xt_SystemParameter (HKey,HValue) select @HKey,@HValue where not exists (select 1 from Xt_SystemParameter where HKey=@HKey)",
+                            new SqlParameter[] { oCn.MakeInParam("@HKey", SqlDbType.NVarChar, 100, oField.Name), oCn.MakeInParam("@HValue", SqlDbType.NVarChar, 4000, oValue.ToString()) }, "Xt_SystemParameter");
+                    }
                 }
                 sReturn = "新增成功！";
                 oCn.Commit();

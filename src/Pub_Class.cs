@@ -310,17 +310,14 @@ namespace Pub_Class
             int i;
             int ColNum;
             ColNum = sCols.Length;
-            // This loop clears cells 0 to ColNum-1, which are positional, and not the listed total
-            // columns. With three total columns it clears cells 0, 1 and 2, so the "合计" label in
-            // cell 0 is also blanked.
-            for (i = 0; i < ColNum; i++)
-            {
-                oGridsum.Rows[0].Cells[i].Value = "";
-            }
             // Any exception, such as a listed column index past the grid width, stops the summing
             // silently. Totals already written stay in place and the rest stay blank.
             try
             {
+                for (i = 0; i < ColNum; i++)
+                {
+                    oGridsum.Rows[0].Cells[ClsPub.isInt(sCols[i])].Value = "";
+                }
                 double Num = 0;
                 for (i = 0; i < ColNum; i++)
                 {
@@ -351,12 +348,12 @@ namespace Pub_Class
             int i;
             int ColNum;
             ColNum = sCols.Length;
-            for (i = 0; i < ColNum; i++)
-            {
-                oGridsum.Rows[0].Cells[i].Value = "";
-            }
             try
             {
+                for (i = 0; i < ColNum; i++)
+                {
+                    oGridsum.Rows[0].Cells[ClsPub.isInt(sCols[i])].Value = "";
+                }
                 double Num = 0;
                 for (i = 0; i < ColNum; i++)
                 {
@@ -527,12 +524,12 @@ namespace Pub_Class
             int i;
             int ColNum;
             ColNum = sCols.Length;
-            for (i = 0; i < ColNum; i++)
-            {
-                oGridsum.Rows[0].Cells[i].Value = "";
-            }
             try
             {
+                for (i = 0; i < ColNum; i++)
+                {
+                    oGridsum.Rows[0].Cells[ClsPub.isInt(sCols[i])].Value = "";
+                }
                 double Num = 0;
                 for (i = 0; i < ColNum; i++)
                 {
@@ -1123,12 +1120,11 @@ namespace Pub_Class
 
         #region IDisposable 成员
         /// <summary>
-        /// Calling Dispose always throws, so a using block around this class ends with an
-        /// exception. Use CnDispose to release the connection.
+        /// Releases the connection as CnDispose does, so a using block around this class ends cleanly.
         /// </summary>
         public void Dispose()
         {
-            throw new Exception("The method or operation is not implemented.");
+            CnDispose();
         }
 
         #endregion
