@@ -55,13 +55,14 @@ namespace Pub_Class
             {
                 string sWidth = ClsIni.ReadIni(Name, oColumn.Name, path + "\\GridView.ini");
                 if (sWidth == "没有找到！") continue;
-                if (isInt(sWidth) == 0)
+                int iWidth = isInt(sWidth);
+                if (iWidth == 0)
                 {
                     oColumn.Visible = false;
                 }
                 else
                 {
-                    oColumn.Width = isInt(sWidth);
+                    oColumn.Width = iWidth;
                 }
             }
         }

@@ -40,7 +40,8 @@ class TypeInfo
     public byte Type;
     public int MaxLen;
     public byte Scale;
-    public bool Plp => MaxLen == 0xFFFF && (Type == 0xA5 || Type == 0xAD || Type == 0xA7 || Type == 0xAF || Type == 0xE7 || Type == 0xEF);
+    public bool ShortLength => Type >= 0xA0;   // varchar, nvarchar, varbinary and their fixed kinds
+    public bool Plp => ShortLength && MaxLen == 0xFFFF;
 }
 
 class Session
@@ -452,7 +453,7 @@ class Session
             for (uint n = r.ReadUInt32(); n != 0; n = r.ReadUInt32()) ms.Write(r.ReadBytes((int)n));
             bytes = ms.ToArray();
         }
-        else if (t.Type >= 0xA0)
+        else if (t.ShortLength)
         {
             ushort len = r.ReadUInt16();
             if (len == 0xFFFF) return DBNull.Value;
