@@ -797,8 +797,7 @@ namespace Pub_Class
         }
         /// <summary>
         /// Throws if the server or database setting is empty or equals "没有找到！". It then opens a
-        /// fresh connection to master, not to sDataBase, and only to test connectivity. That
-        /// connection is never closed here.
+        /// fresh connection to master, not to sDataBase, and only to test connectivity, then closes it.
         /// </summary>
         public bool CheckOpen()
         {
@@ -816,6 +815,7 @@ namespace Pub_Class
             try
             {
                 cn.Open();
+                cn.Close();
                 return true;
             }
             catch (Exception ex)
@@ -1045,6 +1045,7 @@ namespace Pub_Class
                 {
                     SqlCommand cmd = new SqlCommand(procName, MainCn);
                     cmd.CommandTimeout = 600;
+                    cmd.Transaction = MainTran;
                     cmd.Parameters.AddWithValue("@FileList", FileList);
                     cmd.ExecuteNonQuery();
                     return true;
@@ -1076,6 +1077,7 @@ namespace Pub_Class
                 ClsPub.sSQLInfo = sSQL;
                 SqlCommand cmd = new SqlCommand(sSQL, MainCn);
                 cmd.CommandTimeout = 600;
+                cmd.Transaction = MainTran;
                 return cmd.ExecuteReader();
             }
             catch (Exception ex)

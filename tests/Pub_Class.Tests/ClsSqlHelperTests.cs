@@ -112,6 +112,15 @@ namespace Pub_Class.Tests
             Assert.Equal("ab", s);
             Assert.Null(oCn.RunReader("select HName from T_Missing", "T_Missing", ref sErr));
             Assert.Contains("T_Missing", sErr);
+
+            oCn.BeginTran();
+            oCn.RunProc("insert into T_Reader (HID,HName) values (3,'c')");
+            using (SqlDataReader reader = oCn.RunReader("select count(*) from T_Reader", "T_Reader", ref sErr))
+            {
+                Assert.True(reader.Read());
+                Assert.Equal(3, reader.GetInt32(0));
+            }
+            oCn.RollBack();
         }
 
         [Fact]
@@ -126,6 +135,11 @@ namespace Pub_Class.Tests
             Assert.Equal(bytes, (byte[])oCn.RunProcReturn("select HFile from T_File", "T_File").Tables[0].Rows[0][0]);
             Assert.False(oCn.CreateCommand("insert into T_Missing (HFile) values (@FileList)", bytes, ref sErr));
             Assert.Contains("T_Missing", sErr);
+
+            oCn.BeginTran();
+            Assert.True(oCn.CreateCommand("insert into T_File (HID,HFile) values (2,@FileList)", bytes, ref sErr), sErr);
+            oCn.RollBack();
+            Assert.Equal(1, Count(oCn, "T_File"));
         }
 
         [Fact]
