@@ -14,7 +14,7 @@ namespace Pub_Class
         public int NoCol;
         public bool Changelock;
         public string KeyItem;
-        public char chr = Convert.ToChar(",");
+        public char chr = ',';
         public bool NotAllowADDRow;
         public bool NotAllowDELRow = false;
 
@@ -158,7 +158,6 @@ namespace Pub_Class
 
         public void DisplayCurRow()
         {
-            long i = 0;
         }
 
         public void RefreshNoCol()
@@ -182,7 +181,7 @@ namespace Pub_Class
         public DataGridView ogrdMain = new DataGridView();
         public DataGridView oGridsum = new DataGridView();
         public bool Changelock;
-        public char chr = Convert.ToChar(",");
+        public char chr = ',';
         public bool DisplayNoCol;
 
         /// <summary>
@@ -303,7 +302,7 @@ namespace Pub_Class
         /// </summary>
         public void Total()
         {
-            if (ClsPub.isStrNull(sTotalCols).ToString().Trim() == "") return;
+            if (ClsPub.isStrNull(sTotalCols).Trim() == "") return;
             if (ogrdMain.SelectedRows == null) return;
             string[] sCols;
             sCols = sTotalCols.Split(chr);
@@ -330,10 +329,8 @@ namespace Pub_Class
                     oGridsum.Rows[0].Cells[ClsPub.isInt(sCols[i])].Value = Num.ToString();
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                string s = "";
-                s = exc.Message;
             }
         }
 
@@ -342,7 +339,7 @@ namespace Pub_Class
         /// </summary>
         public void TotalAll()
         {
-            if (ClsPub.isStrNull(sTotalCols).ToString().Trim() == "") return;
+            if (ClsPub.isStrNull(sTotalCols).Trim() == "") return;
             string[] sCols;
             sCols = sTotalCols.Split(chr);
             int i;
@@ -366,10 +363,8 @@ namespace Pub_Class
                     oGridsum.Rows[0].Cells[ClsPub.isInt(sCols[i])].Value = Num.ToString();
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                string s = "";
-                s = exc.Message;
             }
         }
 
@@ -391,7 +386,7 @@ namespace Pub_Class
         public Cell OldCell = new Cell();
         public bool DisplayNoCol = false;
         public int NoCol;
-        public char chr = Convert.ToChar(",");
+        public char chr = ',';
         public string KeyItem;
         public bool NotAllowADDRow;
         public bool NotAllowDELRow = false;
@@ -518,7 +513,7 @@ namespace Pub_Class
         /// </summary>
         public void Total()
         {
-            if (ClsPub.isStrNull(sTotalCols).ToString().Trim() == "") return;
+            if (ClsPub.isStrNull(sTotalCols).Trim() == "") return;
             string[] sCols;
             sCols = sTotalCols.Split(chr);
             int i;
@@ -542,10 +537,8 @@ namespace Pub_Class
                     oGridsum.Rows[0].Cells[ClsPub.isInt(sCols[i])].Value = Num.ToString();
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                string s = "";
-                s = exc.Message;
             }
         }
 
@@ -663,7 +656,6 @@ namespace Pub_Class
         public void DisplayCurRow()
         {
             if (CountNullRows() < 20) ogrdMain.Rows.Add();
-            long i = 0;
         }
 
         /// <summary>
@@ -937,7 +929,7 @@ namespace Pub_Class
         }
         public DataSet RunProcReturn(string procName, SqlParameter[] prams, string tbName)
         {
-            SqlDataAdapter dataAdapter = CreateDataAdaper(procName, prams);
+            SqlDataAdapter dataAdapter = CreateDataAdapter(procName, prams);
             if (dataAdapter == null) return null;
             DataSet dataSet = new DataSet();
             try
@@ -958,7 +950,7 @@ namespace Pub_Class
         /// </summary>
         public DataSet RunProcReturn(string procName, string tbName)
         {
-            SqlDataAdapter dataAdapter = CreateDataAdaper(procName, null);
+            SqlDataAdapter dataAdapter = CreateDataAdapter(procName, null);
             DataSet dataSet = new DataSet();
             try
             {
@@ -977,7 +969,7 @@ namespace Pub_Class
         /// </summary>
         public DataSet RunProcReturn(string procName, string tbName, ref string sErr)
         {
-            SqlDataAdapter dataAdapter = CreateDataAdaper(procName, null);
+            SqlDataAdapter dataAdapter = CreateDataAdapter(procName, null);
             DataSet dataSet = new DataSet();
             try
             {
@@ -992,7 +984,7 @@ namespace Pub_Class
                 return null;
             }
         }
-        private SqlDataAdapter CreateDataAdaper(string procName, SqlParameter[] prams)
+        private SqlDataAdapter CreateDataAdapter(string procName, SqlParameter[] prams)
         {
             if (CnOpen())
             {
